@@ -1,0 +1,9 @@
+namespace DBLint.Model
+{
+	/// <summary>
+	/// A table to check.
+	/// </summary>
+	public class Table
+	{
+	}
+}
